@@ -718,6 +718,15 @@ namespace Firebase.Storage {
             protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
             protected override global::System.Type ThresholdType => _members.ManagedPeerType;
             protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+            //   Creates an empty builder
+            [Register (".ctor", "()V", "")]
+            public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                const string __id = "()V";
+                global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+            }
             internal static new IntPtr class_ref {
                 get {
                     return _members.JniPeerType.PeerReference.Handle;

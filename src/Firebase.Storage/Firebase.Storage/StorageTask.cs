@@ -459,7 +459,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.App.Activity activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Tasks.IOnFailureListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.IOnFailureListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnFailureListener (activity, listener);
+			global::Android.Gms.Tasks.Task __ret = __this.AddOnFailureListener (activity, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -494,7 +494,7 @@ namespace Firebase.Storage
 		{
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Tasks.IOnFailureListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.IOnFailureListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnFailureListener (listener);
+			global::Android.Gms.Tasks.Task __ret = __this.AddOnFailureListener (listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -528,7 +528,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Concurrent.IExecutor executor = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Tasks.IOnFailureListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.IOnFailureListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnFailureListener (executor, listener);
+			global::Android.Gms.Tasks.Task __ret = __this.AddOnFailureListener (executor, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -564,7 +564,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.App.Activity activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Storage.IOnPausedListener listener = global::Java.Lang.Object.GetObject<global::Firebase.Storage.IOnPausedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnPausedListener (activity, listener);
+			global::Firebase.Storage.ControllableTask __ret = __this.AddOnPausedListener (activity, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -599,7 +599,7 @@ namespace Firebase.Storage
 		{
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Storage.IOnPausedListener listener = global::Java.Lang.Object.GetObject<global::Firebase.Storage.IOnPausedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnPausedListener (listener);
+			global::Firebase.Storage.ControllableTask __ret = __this.AddOnPausedListener (listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -633,7 +633,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Concurrent.IExecutor executor = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Storage.IOnPausedListener listener = global::Java.Lang.Object.GetObject<global::Firebase.Storage.IOnPausedListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnPausedListener (executor, listener);
+			global::Firebase.Storage.ControllableTask __ret = __this.AddOnPausedListener (executor, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -669,7 +669,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.App.Activity activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Storage.IOnProgressListener listener = global::Java.Lang.Object.GetObject<global::Firebase.Storage.IOnProgressListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnProgressListener (activity, listener);
+			global::Firebase.Storage.CancellableTask __ret = __this.AddOnProgressListener (activity, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -704,7 +704,7 @@ namespace Firebase.Storage
 		{
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Storage.IOnProgressListener listener = global::Java.Lang.Object.GetObject<global::Firebase.Storage.IOnProgressListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnProgressListener (listener);
+			global::Firebase.Storage.CancellableTask __ret = __this.AddOnProgressListener (listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -738,7 +738,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Concurrent.IExecutor executor = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer);
 			global::Firebase.Storage.IOnProgressListener listener = global::Java.Lang.Object.GetObject<global::Firebase.Storage.IOnProgressListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnProgressListener (executor, listener);
+			global::Firebase.Storage.CancellableTask __ret = __this.AddOnProgressListener (executor, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -774,7 +774,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.App.Activity activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Tasks.IOnSuccessListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.IOnSuccessListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnSuccessListener (activity, listener);
+			global::Android.Gms.Tasks.Task __ret = __this.AddOnSuccessListener (activity, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -809,7 +809,7 @@ namespace Firebase.Storage
 		{
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Tasks.IOnSuccessListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.IOnSuccessListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnSuccessListener (listener);
+			global::Android.Gms.Tasks.Task __ret = __this.AddOnSuccessListener (listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -843,7 +843,7 @@ namespace Firebase.Storage
 			global::Firebase.Storage.StorageTask __this = global::Java.Lang.Object.GetObject<global::Firebase.Storage.StorageTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Concurrent.IExecutor executor = global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (native_executor, JniHandleOwnership.DoNotTransfer);
 			global::Android.Gms.Tasks.IOnSuccessListener listener = global::Java.Lang.Object.GetObject<global::Android.Gms.Tasks.IOnSuccessListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Firebase.Storage.StorageTask __ret = __this.AddOnSuccessListener (executor, listener);
+			global::Android.Gms.Tasks.Task __ret = __this.AddOnSuccessListener (executor, listener);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169

@@ -153,7 +153,7 @@ namespace Firebase.Storage {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/google/firebase/storage/ControllableTask", typeof (ControllableTaskInvoker));
 
-		public override bool IsPaused {
+		public override unsafe bool IsPaused {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.storage']/class[@name='ControllableTask']/method[@name='isPaused' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isPaused", "()Z", "GetIsPausedHandler")]
 			get {
@@ -239,7 +239,7 @@ namespace Firebase.Storage {
 		}
 		}
 
-		public override bool IsCanceled {
+		public override unsafe bool IsCanceled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.storage']/class[@name='CancellableTask']/method[@name='isCanceled' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isCanceled", "()Z", "GetIsCanceledHandler")]
 			get {
@@ -252,7 +252,7 @@ namespace Firebase.Storage {
 			}
 		}
 
-		public override bool IsInProgress {
+		public override unsafe bool IsInProgress {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.storage']/class[@name='CancellableTask']/method[@name='isInProgress' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isInProgress", "()Z", "GetIsInProgressHandler")]
 			get {
@@ -339,7 +339,7 @@ namespace Firebase.Storage {
 			}
 		}
 
-		public override bool IsComplete {
+		public override unsafe bool IsComplete {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.storage']/class[@name='CancellableTask']/method[@name='isComplete' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isComplete", "()Z", "GetIsCompleteHandler")]
 			get {
@@ -352,7 +352,7 @@ namespace Firebase.Storage {
 			}
 		}
 
-		public override bool IsSuccessful {
+		public override unsafe bool IsSuccessful {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.storage']/class[@name='CancellableTask']/method[@name='isSuccessful' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isSuccessful", "()Z", "GetIsSuccessfulHandler")]
 			get {
