@@ -214,21 +214,17 @@ namespace StandIn
 
     public sealed class JStorageReference : JObject
     {
+        readonly string url;
+
         public JStorageReference(string bucket, string path) : base(JClass.Find("com/google/firebase/storage/StorageReference"))
-        {
-            Bucket = bucket;
-            Path = path;
-        }
+            => url = "gs://" + bucket + "/" + path;
 
-        public string Bucket { get; }
-        public string Path { get; }
-
-        public override string ToJavaString() => "gs://" + Bucket + "/" + Path;
+        public override string ToJavaString() => url;
     }
 
     public sealed class JSnapshot : JObject
     {
-        public JSnapshot(JClass type, JObject? error, JObject storage) : base(type)
+        public JSnapshot(JObject? error, JObject storage) : base(JClass.Find("com/google/firebase/storage/UploadTask$TaskSnapshot"))
         {
             Error = error;
             Storage = storage;

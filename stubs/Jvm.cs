@@ -188,12 +188,9 @@ namespace StandIn
         internal static int ParameterCount(string signature)
         {
             int count = 0;
-            for (int i = signature.IndexOf('(') + 1; signature[i] != ')'; i++, count++) {
-                while (signature[i] == '[')
-                    i++;
+            for (int i = signature.IndexOf('(') + 1; signature[i] != ')'; i++, count++)
                 if (signature[i] == 'L')
                     i = signature.IndexOf(';', i);
-            }
             return count;
         }
 

@@ -288,7 +288,7 @@ namespace StandIn
 
         protected override void Commit() => service.Store(path, received.ToArray(), metadata);
 
-        public override JObject Snapshot() => new JSnapshot(JClass.Find("com/google/firebase/storage/UploadTask$TaskSnapshot"), Error, Reference);
+        public override JObject Snapshot() => new JSnapshot(Error, Reference);
     }
 
     // The storage service of one bucket, in memory: uploads arrive in chunks of ChunkSize bytes.
