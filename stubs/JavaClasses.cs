@@ -62,7 +62,8 @@ namespace StandIn
                     (self, args) => Text(args[0] is JString key ? ((JStorageMetadata)self).Custom.GetValueOrDefault(key.Value) : null));
 
             var builder = JClass.Define("com/google/firebase/storage/StorageMetadata$Builder", "java/lang/Object")
-                .Method("<init>", "()V", (_, _) => new JBuilder())
+                .Allocates(() => new JBuilder())
+                .Method("<init>", "()V", (self, _) => ((JBuilder)self).Metadata = new())
                 .Method("build", "()Lcom/google/firebase/storage/StorageMetadata;", (self, _) => ((JBuilder)self).Metadata.Copy());
             ContentGetters(builder, self => ((JBuilder)self).Metadata);
             Setter(builder, "setCacheControl", (m, value) => m.CacheControl = value);
@@ -209,7 +210,8 @@ namespace StandIn
     {
         public JBuilder() : base(JClass.Find("com/google/firebase/storage/StorageMetadata$Builder")) { }
 
-        public JStorageMetadata Metadata { get; } = new();
+        // Set by the constructor.
+        public JStorageMetadata Metadata { get; set; } = null!;
     }
 
     public sealed class JStorageReference : JObject

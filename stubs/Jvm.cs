@@ -82,6 +82,7 @@ namespace StandIn
         readonly Dictionary<string, (string[] Returns, JavaBody Body)> methods = new();
         readonly Dictionary<string, JField> fields = new();
         JObject? classObject;
+        Func<JObject>? allocate;
 
         public JClass(string name, JClass? super, params string[] interfaces)
         {
@@ -114,6 +115,15 @@ namespace StandIn
             methods[name + "." + signature[..(close + 1)]] = ([signature[(close + 1)..], .. bridgeReturns], body);
             return this;
         }
+
+        // What JNI's AllocObject makes of this class: an instance whose constructor has not run.
+        public JClass Allocates(Func<JObject> allocate)
+        {
+            this.allocate = allocate;
+            return this;
+        }
+
+        internal JObject Allocate() => allocate!();
 
         public JClass Field(string name, string type, JField field)
         {
@@ -218,9 +228,6 @@ namespace StandIn
                 _ => (T?)result,
             };
         }
-
-        public static JObject New(JClass type, string constructorSignature, JObject?[] args)
-            => (JObject)type.FindMethod("<init>." + constructorSignature)(null!, args)!;
 
         public static object? Invoke(JObject target, JClass? nonVirtual, string encodedMember, JObject?[] args)
         {

@@ -142,12 +142,12 @@ namespace Java.Interop
 
         internal JniInstanceMethods(JniPeerMembers members) => this.members = members;
 
+        // The object is allocated here; its constructor runs in FinishCreateInstance.
         public unsafe JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
-        {
-            var args = Arguments(constructorSignature, parameters);
-            var created = Jvm.Boundary(() => Jvm.New(members.JavaClass, constructorSignature, args));
-            return new JniObjectReference(created.Handle);
-        }
+            => new JniObjectReference(Jvm.Boundary(() => members.JavaClass.Allocate()).Handle);
+
+        public unsafe void FinishCreateInstance(string constructorSignature, IJavaObject self, JniArgumentValue* parameters)
+            => Invoke("<init>." + constructorSignature, self, parameters, members.JavaClass);
 
         public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaObject self, JniArgumentValue* parameters)
             => new JniObjectReference(Jvm.HandleOf(Invoke(encodedMember, self, parameters, Dispatch(self))));

@@ -726,6 +726,7 @@ namespace Firebase.Storage {
                 const string __id = "()V";
                 global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance (__id, this, null);
             }
             internal static new IntPtr class_ref {
                 get {
