@@ -144,7 +144,7 @@ namespace Java.Interop
 
         // The object is allocated here; its constructor runs in FinishCreateInstance.
         public unsafe JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters)
-            => new JniObjectReference(Jvm.Boundary(() => members.JavaClass.Allocate()).Handle);
+            => new JniObjectReference(members.JavaClass.Allocate().Handle);
 
         public unsafe void FinishCreateInstance(string constructorSignature, IJavaObject self, JniArgumentValue* parameters)
             => Invoke("<init>." + constructorSignature, self, parameters, members.JavaClass);
