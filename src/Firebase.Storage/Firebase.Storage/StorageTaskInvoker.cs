@@ -7,7 +7,7 @@ namespace Firebase.Storage
 	[global::Android.Runtime.Register ("com/google/firebase/storage/StorageTask", DoNotGenerateAcw=true)]
 	internal class StorageTaskInvoker : global::Firebase.Storage.StorageTask {
 
-		public StorageTaskInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public StorageTaskInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/storage/StorageTask", typeof (StorageTaskInvoker));
 

@@ -22,7 +22,7 @@ namespace Firebase.Storage {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected CancellableTask (nint a, global::Android.Runtime.JniHandleOwnership b) : base (a, b) {}
+		protected CancellableTask (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static global::System.Delegate? cb_isCanceled;
 		static global::System.Delegate GetIsCanceledHandler ()

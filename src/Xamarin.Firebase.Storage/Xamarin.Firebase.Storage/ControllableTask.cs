@@ -22,7 +22,7 @@ namespace Firebase.Storage {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected ControllableTask (nint a, global::Android.Runtime.JniHandleOwnership b) : base (a, b) {}
+		protected ControllableTask (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static global::System.Delegate? cb_isPaused;
 		static global::System.Delegate GetIsPausedHandler ()
@@ -141,7 +141,7 @@ namespace Firebase.Storage {
 	[global::Android.Runtime.Register ("com/google/firebase/storage/ControllableTask", DoNotGenerateAcw=true)]
 	internal class ControllableTaskInvoker : global::Firebase.Storage.ControllableTask {
 
-		public ControllableTaskInvoker (nint a, global::Android.Runtime.JniHandleOwnership b) : base (a, b) {}
+		public ControllableTaskInvoker (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
